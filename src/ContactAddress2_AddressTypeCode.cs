@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+
+
+namespace PRINENOR.TMP.OptionSets
+{
+	/// <summary>
+	/// 'Contact_Address2_AddressTypeCode'.<br />
+	/// Select the second address type.
+	/// </summary>
+	[DataContract]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "7.1.0001.3108")]
+	public enum ContactAddress2_AddressTypeCode
+	{
+		#region Properties
+		
+		[EnumMember]DefaultValue = 1,
+		
+		#endregion
+	}
+}
