@@ -36,6 +36,36 @@ namespace PRINENOR.TMP.CRM.Tests
             Assert.Equal("1/3", State(first));
         }
 
+        [Fact]
+        public void ReactivatingASettingsRecordDeactivatesTheActiveOne()
+        {
+            Guid first = service.Create(new Entity("mcs_setting"));
+            Guid second = service.Create(new Entity("mcs_setting"));
+            Entity reactivated = new Entity("mcs_setting", first);
+            reactivated["statecode"] = new OptionSetValue(0);
+            reactivated["statuscode"] = new OptionSetValue(1);
+            service.Update(reactivated);
+
+            Assert.Equal("0/1", State(first));
+            Assert.Equal("1/2", State(second));
+        }
+
+        [Fact]
+        public void AnUpdateThatDoesNotActivateChangesNothingElse()
+        {
+            Guid first = service.Create(new Entity("mcs_setting"));
+            Guid second = service.Create(new Entity("mcs_setting"));
+            Entity renamed = new Entity("mcs_setting", first);
+            renamed["mcs_name"] = "Renamed";
+            service.Update(renamed);
+            Entity deactivated = new Entity("mcs_setting", first);
+            deactivated["statecode"] = new OptionSetValue(1);
+            deactivated["statuscode"] = new OptionSetValue(2);
+            service.Update(deactivated);
+
+            Assert.Equal("0/1", State(second));
+        }
+
         private string State(Guid id)
         {
             Entity record = service.Retrieve("mcs_setting", id, new ColumnSet("statecode", "statuscode"));
