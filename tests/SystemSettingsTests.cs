@@ -27,10 +27,7 @@ namespace PRINENOR.TMP.CRM.Tests
         [Fact]
         public void InactiveSettingsRecordsAreLeftAsTheyAre()
         {
-            Entity inactive = new Entity("mcs_setting");
-            inactive["statecode"] = new OptionSetValue(1);
-            inactive["statuscode"] = new OptionSetValue(3);
-            Guid first = service.Create(inactive);
+            Guid first = service.Create(Setting(Guid.Empty, 1, 3));
             service.Create(new Entity("mcs_setting"));
 
             Assert.Equal("1/3", State(first));
@@ -41,10 +38,7 @@ namespace PRINENOR.TMP.CRM.Tests
         {
             Guid first = service.Create(new Entity("mcs_setting"));
             Guid second = service.Create(new Entity("mcs_setting"));
-            Entity reactivated = new Entity("mcs_setting", first);
-            reactivated["statecode"] = new OptionSetValue(0);
-            reactivated["statuscode"] = new OptionSetValue(1);
-            service.Update(reactivated);
+            service.Update(Setting(first, 0, 1));
 
             Assert.Equal("0/1", State(first));
             Assert.Equal("1/2", State(second));
@@ -58,12 +52,17 @@ namespace PRINENOR.TMP.CRM.Tests
             Entity renamed = new Entity("mcs_setting", first);
             renamed["mcs_name"] = "Renamed";
             service.Update(renamed);
-            Entity deactivated = new Entity("mcs_setting", first);
-            deactivated["statecode"] = new OptionSetValue(1);
-            deactivated["statuscode"] = new OptionSetValue(2);
-            service.Update(deactivated);
+            service.Update(Setting(first, 1, 2));
 
             Assert.Equal("0/1", State(second));
+        }
+
+        private static Entity Setting(Guid id, int state, int status)
+        {
+            Entity setting = new Entity("mcs_setting", id);
+            setting["statecode"] = new OptionSetValue(state);
+            setting["statuscode"] = new OptionSetValue(status);
+            return setting;
         }
 
         private string State(Guid id)
