@@ -28,9 +28,11 @@ namespace PRINENOR.TMP.CRM.Tests
         public void InactiveSettingsRecordsAreLeftAsTheyAre()
         {
             Guid first = service.Create(Setting(Guid.Empty, 1, 3));
-            service.Create(new Entity("mcs_setting"));
+            Guid active = service.Create(new Entity("mcs_setting"));
+            service.Create(Setting(Guid.Empty, 1, 2));
 
             Assert.Equal("1/3", State(first));
+            Assert.Equal("0/1", State(active));
         }
 
         [Fact]

@@ -5,7 +5,7 @@ using Microsoft.Xrm.Sdk.Query;
 namespace PRINENOR.TMP.CRM
 {
     /// <summary>
-    /// Post-operation Create of mcs_setting: the new system settings record is the one in force, so every other active one is deactivated.
+    /// Post-operation Create of mcs_setting: a new active system settings record is the one in force, so every other active one is deactivated.
     /// </summary>
     public class McsSystemSettingsCreatePostStageRunner : PluginRunner
     {
@@ -16,7 +16,11 @@ namespace PRINENOR.TMP.CRM
 
         protected override void Execute(IPluginExecutionContext context, ITracingService tracingService, IOrganizationService service)
         {
-            DeactivateOtherSettings(context.PrimaryEntityId, tracingService, service);
+            OptionSetValue state = ((Entity)context.InputParameters["Target"]).GetAttributeValue<OptionSetValue>("statecode");
+            if (state == null || state.Value == 0)
+            {
+                DeactivateOtherSettings(context.PrimaryEntityId, tracingService, service);
+            }
         }
 
         internal static void DeactivateOtherSettings(Guid activeSettingId, ITracingService tracingService, IOrganizationService service)
