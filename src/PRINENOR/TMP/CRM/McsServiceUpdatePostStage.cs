@@ -12,8 +12,7 @@ namespace PRINENOR.TMP.CRM
     {
         public void Execute(IServiceProvider serviceProvider)
         {
-            McsServiceUpdatePostStageRunner mcsServiceUpdatePostStageRunner;
-            mcsServiceUpdatePostStageRunner = new McsServiceUpdatePostStageRunner(serviceProvider);
+            McsServiceUpdatePostStageRunner mcsServiceUpdatePostStageRunner = new McsServiceUpdatePostStageRunner(serviceProvider);
             // The same service provider goes to both constructor and RunPlugin.
             mcsServiceUpdatePostStageRunner.RunPlugin(serviceProvider);
         }

@@ -12,8 +12,8 @@ namespace PRINENOR.TMP.CRM
         {
             // A new runner is built on every call, so no state carries between executions; the
             // same service provider goes to both its constructor and RunPlugin.
-            McsSystemSettingsCreatePostStageRunner msc = new McsSystemSettingsCreatePostStageRunner(serviceProvider);
-            msc.RunPlugin(serviceProvider);
+            McsSystemSettingsCreatePostStageRunner mcsSystemSettingsCreatePostStageRunner = new McsSystemSettingsCreatePostStageRunner(serviceProvider);
+            mcsSystemSettingsCreatePostStageRunner.RunPlugin(serviceProvider);
         }
     }
 

@@ -11,8 +11,8 @@ namespace PRINENOR.TMP.CRM
         {
             // Each update event gets its own runner instance, which receives the service provider
             // twice, at construction and when run.
-            SystemSettingsUpdatePostStageRunner srrr = new SystemSettingsUpdatePostStageRunner(serviceProvider);
-            srrr.RunPlugin(serviceProvider);
+            SystemSettingsUpdatePostStageRunner systemSettingsUpdatePostStageRunner = new SystemSettingsUpdatePostStageRunner(serviceProvider);
+            systemSettingsUpdatePostStageRunner.RunPlugin(serviceProvider);
         }
     }
 }
